@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class URLFACE : MonoBehaviour {
+	
+	
+	public URLFACE () {
+		
+	}
+	
+	/// <summary>
+	/// Unity sends OnMouseDown only when this object has a collider.
+	/// </summary>
+	public virtual void OnMouseDown () {
+		Application.OpenURL("https://www.facebook.com/studio.page.example");
+	}
+}

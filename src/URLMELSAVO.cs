@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class URLMELSAVO : MonoBehaviour {
+	
+	
+	public URLMELSAVO () {
+		
+	}
+	
+	/// <summary>
+	/// Needs a collider on this object, or taps never arrive.
+	/// </summary>
+	public virtual void OnMouseDown () {
+		Application.OpenURL("portal.example/mx/a/");
+	}
+}
