@@ -5,6 +5,7 @@ using UnityEngine;
 public partial class offset : MonoBehaviour {
 	
 	
+	public float scrollSpeed;
 	// Use this for initialization
 	public offset () {
 		scrollSpeed=0.5f;
