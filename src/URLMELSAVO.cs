@@ -13,6 +13,6 @@ public class URLMELSAVO : MonoBehaviour {
 	/// Needs a collider on this object, or taps never arrive.
 	/// </summary>
 	public virtual void OnMouseDown () {
-		Application.OpenURL("portal.example/mx/a/");
+		Application.OpenURL("https://portal.example/mx/a/");
 	}
 }
