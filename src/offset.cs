@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class offset : MonoBehaviour {
+public class offset : MonoBehaviour {
 	
 	
 	public float scrollSpeed;
