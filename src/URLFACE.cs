@@ -5,10 +5,6 @@ using UnityEngine;
 public class URLFACE : MonoBehaviour {
 	
 	
-	public URLFACE () {
-		
-	}
-	
 	/// <summary>
 	/// Unity sends OnMouseDown only when this object has a collider.
 	/// </summary>

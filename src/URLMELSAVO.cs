@@ -5,10 +5,6 @@ using UnityEngine;
 public class URLMELSAVO : MonoBehaviour {
 	
 	
-	public URLMELSAVO () {
-		
-	}
-	
 	/// <summary>
 	/// Needs a collider on this object, or taps never arrive.
 	/// </summary>
